@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+
+namespace Pelleren.DataAccess
+{
+	public interface IOfficeflowActionManager
+	{
+		bool Insert(OfficeflowAction officeflowAction);
+
+		bool Update(OfficeflowAction officeflowAction);
+
+		bool Delete(string id);
+
+		bool Delete(string officeflowID, string actionName);
+
+
+		IList<OfficeflowAction> GetAll(string officeflowID);
+
+		OfficeflowAction Get(string id);
+
+		OfficeflowAction Get(string officeflowID, string actionName);
+
+
+		string CheckAdd(OfficeflowAction officeflowAction);
+
+		string CheckUpdate(OfficeflowAction officeflowAction);
+
+		string CheckDelete(string id);
+	}
+
+
+
+}
