@@ -7,11 +7,7 @@ using System.CodeDom.Compiler;
 
 using Microsoft.CSharp;
 
-using System.Workflow.ComponentModel.Compiler;
-using System.Workflow.ComponentModel.Serialization;
 
-using System.Workflow.Activities;
-using System.Workflow.ComponentModel;
 
 
 namespace Pelleren.DataAccess

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Pelleren.Common;
 using System.Data.Common;
 namespace Pelleren.DataAccess
 {
