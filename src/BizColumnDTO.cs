@@ -157,6 +157,7 @@ namespace Pelleren.DataAccess
             _pageGroup = pageGroup;
             _sumToColumn = sumToColumn;
             _navigateColumn = navigateColumn;
+            _dc = dc?.ToDTO();
             _orderNoInList = orderNoInList;
             _scanCodeInput = scanCodeInput;
         }

@@ -77,6 +77,10 @@ namespace Pelleren.DataAccess.Tests
             Assert.NotSame(bc.DC, back.DC);
             Assert.Equal("dc1", back.DC.ID);
             Assert.Equal(DataTypes.NUM, back.DC.DataType);
+
+            var dto = new BizColumnDTO("bc2", "bd1", "dc1", 0, 0, 1, false, true, true, "金额", "AMOUNT", false, null, 0,
+                80, "基本", NewDataColumn(), null, false, 1, false);
+            Assert.Equal("dc1", dto.ToBC().DC.ID);
         }
     }
 
