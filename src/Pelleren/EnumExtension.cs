@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Reflection;
 
@@ -6,15 +7,15 @@ namespace Pelleren
 {
 	public static class EnumExtension
 	{
-		private static Dictionary<string, Dictionary<string, string>> enumCache;
+		private static ConcurrentDictionary<string, Dictionary<string, string>> enumCache = new ConcurrentDictionary<string, Dictionary<string, string>>();
 
-		private static Dictionary<string, Dictionary<string, string>> EnumCache
+		private static ConcurrentDictionary<string, Dictionary<string, string>> EnumCache
 		{
 			get
 			{
 				if (enumCache == null)
 				{
-					enumCache = new Dictionary<string, Dictionary<string, string>>();
+					enumCache = new ConcurrentDictionary<string, Dictionary<string, string>>();
 				}
 				return enumCache;
 			}
@@ -45,7 +46,7 @@ namespace Pelleren
 							dic.Add(fi.Name, enumText);
 						}
 					}
-					EnumCache.Add(type.FullName, dic);
+					EnumCache.TryAdd(type.FullName, dic);
 				}
 
 				if (EnumCache[type.FullName].ContainsKey(result))
