@@ -1375,7 +1375,7 @@ namespace Pelleren.DataAccess
         /// <returns></returns>
         public DataColumnDTO ToDTO()
         {
-            DataColumnDTO dto = new DataColumnDTO
+            return new DataColumnDTO
             {
                 ID = ID,
                 Name = Name,
@@ -1393,7 +1393,6 @@ namespace Pelleren.DataAccess
                 RsEntityName = RsEntityName,
                 RsMultiRow = RsMultiRow
             };
-            return dto;
         }
     }
 }

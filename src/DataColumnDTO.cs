@@ -94,7 +94,7 @@ namespace Pelleren.DataAccess
         /// <returns></returns>
         public DataColumn ToDC()
         {
-            DataColumn dto = new DataColumn
+            return new DataColumn
             {
                 ID = ID,
                 Name = Name,
@@ -113,7 +113,6 @@ namespace Pelleren.DataAccess
                 RsMultiRow = RsMultiRow,
                 AllowNull = AllowNull
             };
-            return dto;
         }
     }
 }

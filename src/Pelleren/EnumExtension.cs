@@ -42,8 +42,7 @@ namespace Pelleren
 						object[] objs = fi.GetCustomAttributes(typeof(TextAttribute), false);
 						if (objs.Length == 1)
 						{
-							string enumText = ((TextAttribute)objs[0]).Value;
-							dic.Add(fi.Name, enumText);
+							dic.Add(fi.Name, ((TextAttribute)objs[0]).Value);
 						}
 					}
 					EnumCache.TryAdd(type.FullName, dic);
