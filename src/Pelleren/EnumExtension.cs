@@ -13,10 +13,6 @@ namespace Pelleren
 		{
 			get
 			{
-				if (enumCache == null)
-				{
-					enumCache = new ConcurrentDictionary<string, Dictionary<string, string>>();
-				}
 				return enumCache;
 			}
 			set
